@@ -108,7 +108,6 @@ namespace Telerik.WinControls.UI
             }
         }
 
-        [Bindable(true), Browsable(true)]
         public override string Text
         {
             get { return base.Text; }
