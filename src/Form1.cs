@@ -42,54 +42,74 @@ namespace PowerPointHDVideo
 
             Microsoft.Office.Interop.PowerPoint.Application oPPT = new Microsoft.Office.Interop.PowerPoint.Application();
 
-            // OPEN the input PPT and convert to video
-            Microsoft.Office.Interop.PowerPoint.Presentation oPresentationModel = oPPT.Presentations.Open(browseInput.Value, Microsoft.Office.Core.MsoTriState.msoFalse, Microsoft.Office.Core.MsoTriState.msoFalse, Microsoft.Office.Core.MsoTriState.msoTrue);
-
-            // Set Options
-            // Framerates
-            var fpsSelected = listFPS.SelectedIndex;
-            // Cases follow the item order in listFPS (24fps, 30fps, 60fps), so reordering the
-            // items changes the rate. No selection (-1) falls back to 30.
-            switch (fpsSelected)
+            try
             {
-                case 0:
-                    fps = 24;
-                    break;
-                case 1:
-                    fps = 30;
-                    break;
-                case 2:
-                    fps = 60;
-                    break;
-                default:
-                    fps = 30;
-                    break;
-            }
+                // OPEN the input PPT and convert to video
+                Microsoft.Office.Interop.PowerPoint.Presentation oPresentationModel = oPPT.Presentations.Open(browseInput.Value, Microsoft.Office.Core.MsoTriState.msoFalse, Microsoft.Office.Core.MsoTriState.msoFalse, Microsoft.Office.Core.MsoTriState.msoTrue);
+                try
+                {
+                    // Set Options
+                    // Framerates
+                    var fpsSelected = listFPS.SelectedIndex;
+                    // Cases follow the item order in listFPS (24fps, 30fps, 60fps), so reordering the
+                    // items changes the rate. No selection (-1) falls back to 30.
+                    switch (fpsSelected)
+                    {
+                        case 0:
+                            fps = 24;
+                            break;
+                        case 1:
+                            fps = 30;
+                            break;
+                        case 2:
+                            fps = 60;
+                            break;
+                        default:
+                            fps = 30;
+                            break;
+                    }
 
-            // Resolutions
-            switch(listResolution.SelectedIndex)
+                    // Resolutions
+                    switch(listResolution.SelectedIndex)
+                    {
+                        // Indices match the listResolution items and only the height is passed, e.g. index
+                        // 3 gives 2160. No selection falls back to 1080.
+                        case 0:
+                            height = 1080;
+                            break;
+                        case 1:
+                            height = 1440;
+                            break;
+                        case 2:
+                            height = 1520;
+                            break;
+                        case 3:
+                            height = 2160;
+                            break;
+                        default:
+                            height = 1080;
+                            break;
+                    }
+
+                    // Export Presentation to Video
+                    oPresentationModel.CreateVideo(browseOutput.Value, true, 5, height, fps, Convert.ToInt32(editVideoQuality.Value));
+
+                    // CreateVideo only starts the export, and closing the presentation would cancel it.
+                    while (oPresentationModel.CreateVideoStatus == PpMediaTaskStatus.ppMediaTaskStatusInProgress
+                        || oPresentationModel.CreateVideoStatus == PpMediaTaskStatus.ppMediaTaskStatusQueued)
+                        System.Threading.Thread.Sleep(500);
+                }
+                finally
+                {
+                    oPresentationModel.Close();
+                }
+            }
+            finally
             {
-                // Indices match the listResolution items and only the height is passed, e.g. index
-                // 3 gives 2160. No selection falls back to 1080.
-                case 0:
-                    height = 1080;
-                    break;
-                case 1:
-                    height = 1440;
-                    break;
-                case 2:
-                    height = 1520;
-                    break;
-                case 3:
-                    height = 2160;
-                    break;
-                default:
-                    height = 1080;
-                    break;
+                // PowerPoint runs as one instance that the user's own presentations may share, so quit it only when none is open.
+                if (oPPT.Presentations.Count == 0)
+                    oPPT.Quit();
             }
-
-            // Export Presentation to Video
-            oPresentationModel.CreateVideo(browseOutput.Value, true, 5, height, fps, Convert.ToInt32(editVideoQuality.Value));
         }
 
         private void browseInput_ValueChanged(object sender, EventArgs e)

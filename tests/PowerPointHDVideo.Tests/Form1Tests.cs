@@ -1,9 +1,11 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using Xunit;
+using PowerPoint = Microsoft.Office.Interop.PowerPoint;
 
 // Mono's Windows Forms is not safe with tests in parallel.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -105,6 +107,7 @@ namespace PowerPointHDVideo.Tests
             Find<RadDropDownList>("listFPS").SelectedIndex = fpsIndex;
             Find<RadDropDownList>("listResolution").SelectedIndex = resolutionIndex;
             Find<RadSpinEditor>("editVideoQuality").Value = quality;
+            int running = PowerPoint.Application.Running;
 
             Find<RadButton>("btnGo").PerformClick();
 
@@ -113,6 +116,31 @@ namespace PowerPointHDVideo.Tests
             Assert.Contains("VertResolution: " + height + "\n", video);
             Assert.Contains("FramesPerSecond: " + fps + "\n", video);
             Assert.Contains("Quality: " + quality + "\n", video);
+            AssertClosedAndQuit(running, presentation);
+        }
+
+        [Fact]
+        public void ConvertThatFailsStillClosesThePresentationAndQuitsPowerPoint()
+        {
+            var presentation = Path.Combine(dir, "talk.pptx");
+            var input = Find<RadBrowseEditor>("browseInput");
+            var go = Find<RadButton>("btnGo");
+            int running = PowerPoint.Application.Running;
+
+            input.Value = presentation; // not there yet: Open fails
+            Assert.Throws<COMException>(() => go.PerformClick());
+            Assert.Equal(running, PowerPoint.Application.Running);
+
+            File.WriteAllText(presentation, "slides");
+            Find<RadBrowseEditor>("browseOutput").Value = Path.Combine(dir, "missing", "talk.wmv"); // CreateVideo fails
+            Assert.Throws<DirectoryNotFoundException>(() => go.PerformClick());
+            AssertClosedAndQuit(running, presentation);
+        }
+
+        private static void AssertClosedAndQuit(int running, string presentation)
+        {
+            Assert.Equal(running, PowerPoint.Application.Running);
+            File.Open(presentation, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
         }
 
         [Fact]
