@@ -45,7 +45,7 @@ namespace PowerPointHDVideo
             try
             {
                 // OPEN the input PPT and convert to video
-                Microsoft.Office.Interop.PowerPoint.Presentation oPresentationModel = oPPT.Presentations.Open(browseInput.Value, Microsoft.Office.Core.MsoTriState.msoFalse, Microsoft.Office.Core.MsoTriState.msoFalse, Microsoft.Office.Core.MsoTriState.msoTrue);
+                Microsoft.Office.Interop.PowerPoint.Presentation oPresentation = oPPT.Presentations.Open(browseInput.Value, Microsoft.Office.Core.MsoTriState.msoFalse, Microsoft.Office.Core.MsoTriState.msoFalse, Microsoft.Office.Core.MsoTriState.msoTrue);
                 try
                 {
                     // Set Options
@@ -92,16 +92,16 @@ namespace PowerPointHDVideo
                     }
 
                     // Export Presentation to Video
-                    oPresentationModel.CreateVideo(browseOutput.Value, true, 5, height, fps, Convert.ToInt32(editVideoQuality.Value));
+                    oPresentation.CreateVideo(browseOutput.Value, true, 5, height, fps, Convert.ToInt32(editVideoQuality.Value));
 
                     // CreateVideo only starts the export, and closing the presentation would cancel it.
-                    while (oPresentationModel.CreateVideoStatus == PpMediaTaskStatus.ppMediaTaskStatusInProgress
-                        || oPresentationModel.CreateVideoStatus == PpMediaTaskStatus.ppMediaTaskStatusQueued)
+                    while (oPresentation.CreateVideoStatus == PpMediaTaskStatus.ppMediaTaskStatusInProgress
+                        || oPresentation.CreateVideoStatus == PpMediaTaskStatus.ppMediaTaskStatusQueued)
                         System.Threading.Thread.Sleep(500);
                 }
                 finally
                 {
-                    oPresentationModel.Close();
+                    oPresentation.Close();
                 }
             }
             finally
