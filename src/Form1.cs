@@ -50,10 +50,9 @@ namespace PowerPointHDVideo
                 {
                     // Set Options
                     // Framerates
-                    var fpsSelected = listFPS.SelectedIndex;
                     // Cases follow the item order in listFPS (24fps, 30fps, 60fps), so reordering the
                     // items changes the rate. No selection (-1) falls back to 30.
-                    switch (fpsSelected)
+                    switch (listFPS.SelectedIndex)
                     {
                         case 0:
                             fps = 24;
